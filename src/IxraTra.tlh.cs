@@ -1,0 +1,411 @@
+#pragma warning disable 1591
+namespace IxraTra
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System;
+    
+    
+    /// <summary>
+    /// Coclass wrapper for the host application object; its methods are dispatched to the COM
+    /// object through the DispId values, so those numbers must match the host type library exactly.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(2)))]
+    [ComSourceInterfaces("IxraTra.OBSApplicationEvents\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("052789C8-78B2-4228-A51C-0ACC8D13DFA3")]
+    [System.Reflection.DefaultMemberAttribute("Name")]
+    public class ApplicationClass : OBSApplication, Application, OBSApplicationEvents_Event
+    {
+        
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.Initialize.
+        /// </summary>
+        /// <param name="pArgs">@in @[In][MarshalAs(UnmanagedType.BStr)] string pArgs</param>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(257)]
+        public virtual extern void Initialize([In] [MarshalAs(UnmanagedType.BStr)] string pArgs);
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.Quit.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(258)]
+        public virtual extern void Quit();
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.Activate.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(259)]
+        public virtual extern void Activate();
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.SetActiveModule.
+        /// </summary>
+        /// <param name="pModule">@in @[In][MarshalAs(UnmanagedType.IDispatch)] object pModule</param>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(260)]
+        public virtual extern void SetActiveModule([In] [MarshalAs(UnmanagedType.IDispatch)] object pModule);
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.GetActiveModule.
+        /// </summary>
+        /// <returns>A value of type IxraTra.OBSModule</returns>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(261)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern OBSModule GetActiveModule();
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.GetMessageBox.
+        /// </summary>
+        /// <returns>A value of type EAICOM.MessageBox</returns>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(262)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EAICOM.MessageBox GetMessageBox();
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplication.GetImageFactory.
+        /// </summary>
+        /// <returns>A value of type EAICOM.ImageFactory</returns>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(263)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EAICOM.ImageFactory GetImageFactory();
+    }
+    
+    /// <summary>
+    /// Receives COM connection-point callbacks for OBSPluginEvents and forwards each to the
+    /// matching delegate field; a callback whose field is null is dropped silently, so subscribers
+    /// attached after an event fires never see it.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class OBSPluginEvents_SinkHelper : OBSPluginEvents
+    {
+        
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSPluginEvents_ActivatedEventHandler
+        /// </summary>
+        public OBSPluginEvents_ActivatedEventHandler m_ActivatedDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSPluginEvents_ToggledEventHandler
+        /// </summary>
+        public OBSPluginEvents_ToggledEventHandler m_ToggledDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSPluginEvents_UpdateActionStateEventHandler
+        /// </summary>
+        public OBSPluginEvents_UpdateActionStateEventHandler m_UpdateActionStateDelegate;
+
+        /// <summary>
+        /// Holds a cookie of the ConnectionPoint
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSPluginEvents.Activated.
+        /// </summary>
+        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.BStr)] string a</param>
+        public void Activated(string a)
+        {
+            // The null check keeps a callback with no subscriber from throwing a
+            // NullReferenceException back across the COM boundary into the host.
+            if ((this.m_ActivatedDelegate != null))
+            {
+                this.m_ActivatedDelegate(a);
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSPluginEvents.Toggled.
+        /// </summary>
+        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.BStr)] string a</param>
+        /// <param name="b">@in @[In][MarshalAs(UnmanagedType.VariantBool)] bool b</param>
+        public void Toggled(string a, bool b)
+        {
+            if ((this.m_ToggledDelegate != null))
+            {
+                this.m_ToggledDelegate(a, b);
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSPluginEvents.UpdateActionState.
+        /// </summary>
+        public void UpdateActionState()
+        {
+            if ((this.m_UpdateActionStateDelegate != null))
+            {
+                this.m_UpdateActionStateDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        internal OBSPluginEvents_SinkHelper()
+        {
+            // Zero means no connection-point advise is held yet; the cookie is only meaningful
+            // after a successful advise and must be the value passed back when unadvising.
+            this.m_dwCookie = 0;
+            this.m_ActivatedDelegate = null;
+            this.m_ToggledDelegate = null;
+            this.m_UpdateActionStateDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Receives BasketModuleEvents callbacks and forwards CurrentViewChanged to one delegate field;
+    /// with no delegate set the notification is ignored.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class BasketModuleEvents_SinkHelper : BasketModuleEvents
+    {
+        
+        /// <summary>
+        /// Holds a delegate of type IxraTra.BasketModuleEvents_CurrentViewChangedEventHandler
+        /// </summary>
+        public BasketModuleEvents_CurrentViewChangedEventHandler m_CurrentViewChangedDelegate;
+
+        /// <summary>
+        /// Holds a cookie of the ConnectionPoint
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Wrapper method for IxraTra.BasketModuleEvents.CurrentViewChanged.
+        /// </summary>
+        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.Interface)] EAICOM.BasketView a</param>
+        public void CurrentViewChanged(EAICOM.BasketView a)
+        {
+            // The view argument is passed through unchanged, so the subscriber receives the same
+            // COM reference the host supplied, including null if the host sends none.
+            if ((this.m_CurrentViewChangedDelegate != null))
+            {
+                this.m_CurrentViewChangedDelegate(a);
+            }
+
+        }
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        internal BasketModuleEvents_SinkHelper()
+        {
+            // A zero cookie marks a sink that is not yet connected to a connection point.
+            this.m_dwCookie = 0;
+            this.m_CurrentViewChangedDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Receives OBSApplicationEvents callbacks for window state changes and vetoable actions,
+    /// forwarding each to its own delegate field; each event has exactly one slot, so combining
+    /// several handlers relies on delegate combination in that field.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class OBSApplicationEvents_SinkHelper : OBSApplicationEvents
+    {
+        
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_MinimizedEventHandler
+        /// </summary>
+        public OBSApplicationEvents_MinimizedEventHandler m_MinimizedDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_MaximizedEventHandler
+        /// </summary>
+        public OBSApplicationEvents_MaximizedEventHandler m_MaximizedDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_NormalizedEventHandler
+        /// </summary>
+        public OBSApplicationEvents_NormalizedEventHandler m_NormalizedDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_ShownEventHandler
+        /// </summary>
+        public OBSApplicationEvents_ShownEventHandler m_ShownDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_HiddenEventHandler
+        /// </summary>
+        public OBSApplicationEvents_HiddenEventHandler m_HiddenDelegate;
+
+        /// <summary>
+        /// Holds a delegate of type IxraTra.OBSApplicationEvents_VetoableActionEventHandler
+        /// </summary>
+        public OBSApplicationEvents_VetoableActionEventHandler m_VetoableActionDelegate;
+
+        /// <summary>
+        /// Holds a cookie of the ConnectionPoint
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.Minimized.
+        /// </summary>
+        public void Minimized()
+        {
+            if ((this.m_MinimizedDelegate != null))
+            {
+                this.m_MinimizedDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.Maximized.
+        /// </summary>
+        public void Maximized()
+        {
+            if ((this.m_MaximizedDelegate != null))
+            {
+                this.m_MaximizedDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.Normalized.
+        /// </summary>
+        public void Normalized()
+        {
+            if ((this.m_NormalizedDelegate != null))
+            {
+                this.m_NormalizedDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.Shown.
+        /// </summary>
+        public void Shown()
+        {
+            if ((this.m_ShownDelegate != null))
+            {
+                this.m_ShownDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.Hidden.
+        /// </summary>
+        public void Hidden()
+        {
+            if ((this.m_HiddenDelegate != null))
+            {
+                this.m_HiddenDelegate();
+            }
+
+        }
+
+        /// <summary>
+        /// Wrapper method for IxraTra.OBSApplicationEvents.VetoableAction.
+        /// </summary>
+        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.Interface)] EAICOM.VetoableActionInfo a</param>
+        public void VetoableAction(EAICOM.VetoableActionInfo a)
+        {
+            // The action info object is handed to the subscriber as is; any veto decision is made
+            // through that object, since this method returns nothing to the host.
+            if ((this.m_VetoableActionDelegate != null))
+            {
+                this.m_VetoableActionDelegate(a);
+            }
+
+        }
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        internal OBSApplicationEvents_SinkHelper()
+        {
+            // All delegates start null so that every callback is a no-op until a handler is
+            // attached, and the cookie starts at zero until an advise succeeds.
+            this.m_dwCookie = 0;
+            this.m_MinimizedDelegate = null;
+            this.m_MaximizedDelegate = null;
+            this.m_NormalizedDelegate = null;
+            this.m_ShownDelegate = null;
+            this.m_HiddenDelegate = null;
+            this.m_VetoableActionDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Bit values, 1 and 2, so both flags can be combined; alSELECTION | alSUMMARIZE gives 3.
+    /// </summary>
+    public enum ALFlags
+    {
+        
+        alSELECTION = 1,
+        
+        alSUMMARIZE = 2,
+    }
+    
+    /// <summary>
+    /// Sequential values 0 to 2 select a single property, unlike ALFlags, so these are not meant to
+    /// be combined as bits.
+    /// </summary>
+    public enum ActionProp
+    {
+        
+        apON = 0,
+        
+        apENABLED = 1,
+        
+        apVISIBLE = 2,
+    }
+
+    /// <summary>
+    /// Contract for the dialog shown when the application closes; the quit flags are passed as a
+    /// plain int, and the bool result is the dialog's answer to the host.
+    /// </summary>
+    [ComImport()]
+    [Guid("262C15DE-FEFB-4F8F-A2A9-E78CC9C6E9EA")]
+    [TypeLibType(4160)]
+    public interface AppCloseDialog
+    {
+        
+        /// <summary>
+        /// Wrapper method for IxraTra.AppCloseDialog.ShowCloseDialog.
+        /// </summary>
+        /// <param name="pQuitFlags">@in @[In]int pQuitFlags</param>
+        /// <returns>A bool</returns>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(257)]
+        bool ShowCloseDialog([In] int pQuitFlags);
+    }
+
+    /// <summary>
+    /// Contract for a hook the host invokes while closing; it takes no arguments and returns
+    /// nothing, so it cannot report failure except by a COM error.
+    /// </summary>
+    [ComImport()]
+    [Guid("6D418B3C-6278-4738-B6BB-2B4202378C4A")]
+    [TypeLibType(4160)]
+    public interface AppCloseHook
+    {
+        
+        /// <summary>
+        /// Wrapper method for IxraTra.AppCloseHook.RunCloseHook.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(257)]
+        void RunCloseHook();
+    }
+}
+
+#pragma warning restore 1591
