@@ -49,7 +49,26 @@ namespace IxraTra
     }
 
     [ComVisible(false)]
+    public delegate void OBSPluginEvents_ActivatedEventHandler([MarshalAs(UnmanagedType.BStr), In] string pActionKey);
+
+    [ComVisible(false)]
+    public delegate void OBSPluginEvents_ToggledEventHandler([MarshalAs(UnmanagedType.BStr), In] string pActionKey, [In] bool pOn);
+
+    [ComVisible(false)]
     public delegate void OBSPluginEvents_UpdateActionStateEventHandler();
+
+    /// <summary>
+    /// .NET events over the OBSPluginEvents source interface.
+    /// </summary>
+    [ComVisible(false), TypeLibType((short)16)]
+    public interface OBSPluginEvents_Event
+    {
+        event OBSPluginEvents_ActivatedEventHandler Activated;
+
+        event OBSPluginEvents_ToggledEventHandler Toggled;
+
+        event OBSPluginEvents_UpdateActionStateEventHandler UpdateActionState;
+    }
 
     // Generated from IDL definition of interface "TimerCallout"
     [ComImport, Guid("66F61AA0-29C9-4852-8BAC-C466B9A7FA20"), TypeLibType((short)4160)]
@@ -84,6 +103,37 @@ namespace IxraTra
     }
 
     /// <summary>
+    /// Dual interface of the plug-in object; OBSPluginClass declares the same methods with the same
+    /// DispIds.
+    /// </summary>
+    [ComImport, Guid("89EA39AD-6EEF-4F0A-97D4-4808544AD525"), TypeLibType((short)4160)]
+    public interface _OBSPlugin
+    {
+        [DispId(257)]
+        void SetEnabled([MarshalAs(UnmanagedType.BStr), In] string pActionKey, [In] bool pEnabled);
+
+        [DispId(258)]
+        bool IsEnabled([MarshalAs(UnmanagedType.BStr), In] string pActionKey);
+
+        [DispId(259)]
+        void SetVisible([MarshalAs(UnmanagedType.BStr), In] string pActionKey, [In] bool pVisible);
+
+        [DispId(260)]
+        bool IsVisible([MarshalAs(UnmanagedType.BStr), In] string pActionKey);
+
+        [DispId(261)]
+        void SetOn([MarshalAs(UnmanagedType.BStr), In] string pActionKey, [In] bool pOn);
+
+        [DispId(262)]
+        bool IsOn([MarshalAs(UnmanagedType.BStr), In] string pActionKey);
+    }
+
+    [ComImport, Guid("89EA39AD-6EEF-4F0A-97D4-4808544AD525"), CoClass(typeof(OBSPluginClass))]
+    public interface OBSPlugin : _OBSPlugin, OBSPluginEvents_Event
+    {
+    }
+
+    /// <summary>
     /// ComSourceInterfaces takes a null-separated, double-null-terminated list of source
     /// interfaces; events arrive through OBSPluginEvents.
     /// </summary>
@@ -112,5 +162,11 @@ namespace IxraTra
 
         [DispId(262)]
         public virtual extern bool IsOn([MarshalAs(UnmanagedType.BStr), In] string pActionKey);
+
+        public virtual extern event OBSPluginEvents_ActivatedEventHandler Activated;
+
+        public virtual extern event OBSPluginEvents_ToggledEventHandler Toggled;
+
+        public virtual extern event OBSPluginEvents_UpdateActionStateEventHandler UpdateActionState;
     }
 }

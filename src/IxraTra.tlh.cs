@@ -75,6 +75,18 @@ namespace IxraTra
         [DispId(263)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EAICOM.ImageFactory GetImageFactory();
+
+        public virtual extern event OBSApplicationEvents_MinimizedEventHandler Minimized;
+
+        public virtual extern event OBSApplicationEvents_MaximizedEventHandler Maximized;
+
+        public virtual extern event OBSApplicationEvents_NormalizedEventHandler Normalized;
+
+        public virtual extern event OBSApplicationEvents_ShownEventHandler Shown;
+
+        public virtual extern event OBSApplicationEvents_HiddenEventHandler Hidden;
+
+        public virtual extern event OBSApplicationEvents_VetoableActionEventHandler VetoableAction;
     }
     
     /// <summary>

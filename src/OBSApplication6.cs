@@ -483,4 +483,36 @@ namespace IxraTra
             set;
         }
     }
+
+    /// <summary>
+    /// Base of OBSApplication6. Nothing here uses a member of it, so none is declared.
+    /// </summary>
+    [Guid("33ACB81F-8A73-49E3-87E3-11E780AD0DE8")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface OBSApplication5
+    {
+    }
+
+    /// <summary>
+    /// A module of the host application, as GetActiveModule returns it. Nothing here uses a
+    /// member of it, so none is declared.
+    /// </summary>
+    [Guid("F5F0FBF7-3C8F-450B-A68D-160186C84A94")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface OBSModule
+    {
+    }
+
+    /// <summary>
+    /// The planning module that OBSApplication6.PlanningModule returns. Nothing here uses a member
+    /// of it, so none is declared.
+    /// </summary>
+    [Guid("7E250401-D341-420B-8940-C3C2FF8B294A")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface PlanningModule
+    {
+    }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
@@ -21,6 +22,21 @@ namespace IxraTra
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x102)]
 		void CurrentViewChanged([In, MarshalAs(UnmanagedType.Interface)] BasketView pNewView);
+	}
+
+	/// <summary>
+	/// Base interface of the basket module, holding the one method that BasketModuleClass declares.
+	/// </summary>
+	[ComImport, Guid("6E8145FE-6BC3-474C-9D51-4989FFDE562D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+	public interface _BasketModule
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x101)]
+		void ExportBasket([In] ExportType pType, [In, MarshalAs(UnmanagedType.Interface)] BasketView pView, [In, MarshalAs(UnmanagedType.IUnknown)] object pParams);
+	}
+
+	[ComImport, Guid("6E8145FE-6BC3-474C-9D51-4989FFDE562D"), CoClass(typeof(BasketModuleClass))]
+	public interface BasketModule : _BasketModule, BasketModuleEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -216,6 +232,15 @@ namespace IxraTra
 		ImageFactory GetImageFactory();
 	}
 
+	/// <summary>
+	/// The host application object as a plug-in receives it: OBSApplication's methods and the
+	/// events of OBSApplicationEvents.
+	/// </summary>
+	[ComImport, Guid("604A81E6-C52F-4E52-95D9-C95E6034CE04"), CoClass(typeof(ApplicationClass))]
+	public interface Application : OBSApplication, OBSApplicationEvents_Event
+	{
+	}
+
 	[ComImport, Guid("AD154B66-6256-4B61-B543-7E735B5F99DC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IOBSApplicationEvents
 	{
@@ -232,6 +257,60 @@ namespace IxraTra
 		[DispId(0x106), MethodImpl(MethodImplOptions.InternalCall)]
 		void VetoableAction([In, MarshalAs(UnmanagedType.Interface)] VetoableActionInfo pInfo);
 	}
+
+	/// <summary>
+	/// Dispinterface counterpart of IOBSApplicationEvents, with the same DispIds; the host calls
+	/// its sinks through IDispatch::Invoke.
+	/// </summary>
+	[ComImport, Guid("B40DD8CE-82E7-4331-A0C6-B5A1AE088F1C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface OBSApplicationEvents
+	{
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x101)]
+		void Minimized();
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x102)]
+		void Maximized();
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x103)]
+		void Normalized();
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x104)]
+		void Shown();
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x105)]
+		void Hidden();
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x106)]
+		void VetoableAction([In, MarshalAs(UnmanagedType.Interface)] VetoableActionInfo pInfo);
+	}
+
+	/// <summary>
+	/// .NET events over the OBSApplicationEvents source interface.
+	/// </summary>
+	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface OBSApplicationEvents_Event
+	{
+		event OBSApplicationEvents_MinimizedEventHandler Minimized;
+		event OBSApplicationEvents_MaximizedEventHandler Maximized;
+		event OBSApplicationEvents_NormalizedEventHandler Normalized;
+		event OBSApplicationEvents_ShownEventHandler Shown;
+		event OBSApplicationEvents_HiddenEventHandler Hidden;
+		event OBSApplicationEvents_VetoableActionEventHandler VetoableAction;
+	}
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_MinimizedEventHandler();
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_MaximizedEventHandler();
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_NormalizedEventHandler();
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_ShownEventHandler();
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_HiddenEventHandler();
+
+	[ComVisible(false)]
+	public delegate void OBSApplicationEvents_VetoableActionEventHandler([In, MarshalAs(UnmanagedType.Interface)] VetoableActionInfo pInfo);
 
 	[ComImport, Guid("F2AAFC97-3001-4752-9353-4EB18520C646"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IOBSPluginEvents
@@ -256,6 +335,8 @@ namespace IxraTra
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x101)]
 		public virtual extern void ExportBasket([In] ExportType pType, [In, MarshalAs(UnmanagedType.Interface)] BasketView pView, [In, MarshalAs(UnmanagedType.IUnknown)] object pParams);
+
+		public virtual extern event BasketModuleEvents_CurrentViewChangedEventHandler CurrentViewChanged;
 	}
 
 	/// <summary>
@@ -295,6 +376,15 @@ namespace IxraTra
 	/// </summary>
 	[ComVisible(false)]
 	public delegate void BasketModuleEvents_CurrentViewChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] BasketView pNewView);
+
+	/// <summary>
+	/// .NET event over the BasketModuleEvents source interface.
+	/// </summary>
+	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface BasketModuleEvents_Event
+	{
+		event BasketModuleEvents_CurrentViewChangedEventHandler CurrentViewChanged;
+	}
 
 	/// <summary>
 	/// Values are powers of two, so modes can be combined bitwise, for example INTERACTIVE | CONFIG
