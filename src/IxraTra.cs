@@ -60,6 +60,7 @@ namespace IxraTra
     /// <summary>
     /// .NET events over the OBSPluginEvents source interface.
     /// </summary>
+    [ComEventInterface(typeof(OBSPluginEvents), typeof(OBSPluginEvents_EventProvider))]
     [ComVisible(false), TypeLibType((short)16)]
     public interface OBSPluginEvents_Event
     {

@@ -4,6 +4,8 @@ namespace IxraTra
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices.ComTypes;
     
     
     /// <summary>
@@ -87,6 +89,98 @@ namespace IxraTra
         public virtual extern event OBSApplicationEvents_HiddenEventHandler Hidden;
 
         public virtual extern event OBSApplicationEvents_VetoableActionEventHandler VetoableAction;
+    }
+    
+    /// <summary>
+    /// The steps that the event providers share: each added handler gets a sink helper of its own,
+    /// advised on the connection point of the source interface with its own cookie; removing the
+    /// handler unadvises that helper. The connection point is found on the first add and dropped
+    /// when no helper is left.
+    /// </summary>
+    internal abstract class EventProviderBase<TSinkHelper> : IDisposable where TSinkHelper : class
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private readonly Guid m_SourceInterface;
+        private readonly List<TSinkHelper> m_aEventSinkHelpers = new List<TSinkHelper>();
+        private IConnectionPoint m_ConnectionPoint;
+
+        protected EventProviderBase(object pointContainer, Guid sourceInterface)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+            this.m_SourceInterface = sourceInterface;
+        }
+
+        protected abstract int GetCookie(TSinkHelper sinkHelper);
+
+        protected abstract void SetCookie(TSinkHelper sinkHelper, int cookie);
+
+        /// <summary>
+        /// Advises the sink helper, which holds the added handler, and keeps it with its cookie.
+        /// </summary>
+        protected void Advise(TSinkHelper sinkHelper)
+        {
+            lock (this.m_aEventSinkHelpers)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    Guid sourceInterface = this.m_SourceInterface;
+                    this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterface, out this.m_ConnectionPoint);
+                }
+                int cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                this.SetCookie(sinkHelper, cookie);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        /// Unadvises the kept sink helper whose delegate field for the event equals the handler; a
+        /// handler that was never added changes nothing.
+        /// </summary>
+        protected void Unadvise(Delegate handler, Func<TSinkHelper, Delegate> eventField)
+        {
+            lock (this.m_aEventSinkHelpers)
+            {
+                int index = this.m_aEventSinkHelpers.FindIndex(sinkHelper => handler != null && handler.Equals(eventField(sinkHelper)));
+                if ((index < 0))
+                {
+                    return;
+                }
+                this.m_ConnectionPoint.Unadvise(this.GetCookie(this.m_aEventSinkHelpers[index]));
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                if ((this.m_aEventSinkHelpers.Count == 0))
+                {
+                    this.ReleaseConnectionPoint();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            lock (this.m_aEventSinkHelpers)
+            {
+                foreach (TSinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(this.GetCookie(sinkHelper));
+                }
+                this.m_aEventSinkHelpers.Clear();
+                if ((this.m_ConnectionPoint != null))
+                {
+                    this.ReleaseConnectionPoint();
+                }
+            }
+        }
+
+        private void ReleaseConnectionPoint()
+        {
+            // Only a runtime callable wrapper holds a COM reference to release; a managed event
+            // source is left to the garbage collector.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+            {
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+            this.m_ConnectionPoint = null;
+        }
     }
     
     /// <summary>
@@ -175,6 +269,46 @@ namespace IxraTra
     }
     
     /// <summary>
+    /// Event provider that OBSPluginEvents_Event names: the runtime creates it with the event
+    /// source object and calls its add and remove accessors.
+    /// </summary>
+    internal sealed class OBSPluginEvents_EventProvider : EventProviderBase<OBSPluginEvents_SinkHelper>, OBSPluginEvents_Event, IDisposable
+    {
+        public OBSPluginEvents_EventProvider(object pointContainer)
+            : base(pointContainer, typeof(OBSPluginEvents).GUID)
+        {
+        }
+
+        protected override int GetCookie(OBSPluginEvents_SinkHelper sinkHelper)
+        {
+            return sinkHelper.m_dwCookie;
+        }
+
+        protected override void SetCookie(OBSPluginEvents_SinkHelper sinkHelper, int cookie)
+        {
+            sinkHelper.m_dwCookie = cookie;
+        }
+
+        public event OBSPluginEvents_ActivatedEventHandler Activated
+        {
+            add { this.Advise(new OBSPluginEvents_SinkHelper { m_ActivatedDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_ActivatedDelegate); }
+        }
+
+        public event OBSPluginEvents_ToggledEventHandler Toggled
+        {
+            add { this.Advise(new OBSPluginEvents_SinkHelper { m_ToggledDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_ToggledDelegate); }
+        }
+
+        public event OBSPluginEvents_UpdateActionStateEventHandler UpdateActionState
+        {
+            add { this.Advise(new OBSPluginEvents_SinkHelper { m_UpdateActionStateDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_UpdateActionStateDelegate); }
+        }
+    }
+    
+    /// <summary>
     /// Receives BasketModuleEvents callbacks and forwards CurrentViewChanged to one delegate field;
     /// with no delegate set the notification is ignored.
     /// </summary>
@@ -216,6 +350,34 @@ namespace IxraTra
             // A zero cookie marks a sink that is not yet connected to a connection point.
             this.m_dwCookie = 0;
             this.m_CurrentViewChangedDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Event provider that BasketModuleEvents_Event names: the runtime creates it with the event
+    /// source object and calls its add and remove accessors.
+    /// </summary>
+    internal sealed class BasketModuleEvents_EventProvider : EventProviderBase<BasketModuleEvents_SinkHelper>, BasketModuleEvents_Event, IDisposable
+    {
+        public BasketModuleEvents_EventProvider(object pointContainer)
+            : base(pointContainer, typeof(BasketModuleEvents).GUID)
+        {
+        }
+
+        protected override int GetCookie(BasketModuleEvents_SinkHelper sinkHelper)
+        {
+            return sinkHelper.m_dwCookie;
+        }
+
+        protected override void SetCookie(BasketModuleEvents_SinkHelper sinkHelper, int cookie)
+        {
+            sinkHelper.m_dwCookie = cookie;
+        }
+
+        public event BasketModuleEvents_CurrentViewChangedEventHandler CurrentViewChanged
+        {
+            add { this.Advise(new BasketModuleEvents_SinkHelper { m_CurrentViewChangedDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_CurrentViewChangedDelegate); }
         }
     }
     
@@ -353,6 +515,64 @@ namespace IxraTra
             this.m_ShownDelegate = null;
             this.m_HiddenDelegate = null;
             this.m_VetoableActionDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Event provider that OBSApplicationEvents_Event names: the runtime creates it with the event
+    /// source object and calls its add and remove accessors.
+    /// </summary>
+    internal sealed class OBSApplicationEvents_EventProvider : EventProviderBase<OBSApplicationEvents_SinkHelper>, OBSApplicationEvents_Event, IDisposable
+    {
+        public OBSApplicationEvents_EventProvider(object pointContainer)
+            : base(pointContainer, typeof(OBSApplicationEvents).GUID)
+        {
+        }
+
+        protected override int GetCookie(OBSApplicationEvents_SinkHelper sinkHelper)
+        {
+            return sinkHelper.m_dwCookie;
+        }
+
+        protected override void SetCookie(OBSApplicationEvents_SinkHelper sinkHelper, int cookie)
+        {
+            sinkHelper.m_dwCookie = cookie;
+        }
+
+        public event OBSApplicationEvents_MinimizedEventHandler Minimized
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_MinimizedDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_MinimizedDelegate); }
+        }
+
+        public event OBSApplicationEvents_MaximizedEventHandler Maximized
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_MaximizedDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_MaximizedDelegate); }
+        }
+
+        public event OBSApplicationEvents_NormalizedEventHandler Normalized
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_NormalizedDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_NormalizedDelegate); }
+        }
+
+        public event OBSApplicationEvents_ShownEventHandler Shown
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_ShownDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_ShownDelegate); }
+        }
+
+        public event OBSApplicationEvents_HiddenEventHandler Hidden
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_HiddenDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_HiddenDelegate); }
+        }
+
+        public event OBSApplicationEvents_VetoableActionEventHandler VetoableAction
+        {
+            add { this.Advise(new OBSApplicationEvents_SinkHelper { m_VetoableActionDelegate = value }); }
+            remove { this.Unadvise(value, sinkHelper => sinkHelper.m_VetoableActionDelegate); }
         }
     }
     

@@ -283,6 +283,7 @@ namespace IxraTra
 	/// <summary>
 	/// .NET events over the OBSApplicationEvents source interface.
 	/// </summary>
+	[ComEventInterface(typeof(OBSApplicationEvents), typeof(OBSApplicationEvents_EventProvider))]
 	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface OBSApplicationEvents_Event
 	{
@@ -380,6 +381,7 @@ namespace IxraTra
 	/// <summary>
 	/// .NET event over the BasketModuleEvents source interface.
 	/// </summary>
+	[ComEventInterface(typeof(BasketModuleEvents), typeof(BasketModuleEvents_EventProvider))]
 	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface BasketModuleEvents_Event
 	{
