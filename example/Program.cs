@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using EAICOM;
 using IxraTra;
 using Stubs;
@@ -25,19 +24,6 @@ namespace Example
 
         private static readonly HostEventSource Host = new HostEventSource();
 
-        // The provider that the _Event interface's ComEventInterface attribute names, created
-        // with the event source, as the runtime does for a COM object.
-        private static TEvents EventsOf<TEvents>()
-        {
-            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvents), typeof(ComEventInterfaceAttribute));
-            return (TEvents)Activator.CreateInstance(attribute.EventProvider, Host);
-        }
-
-        private static void Fire<TSource>(Action<TSource> call)
-        {
-            Host.PointFor(typeof(TSource).GUID).Fire(sink => call((TSource)sink));
-        }
-
         private static int SinkCount<TSource>()
         {
             return Host.PointFor(typeof(TSource).GUID).Sinks.Count;
@@ -45,9 +31,9 @@ namespace Example
 
         private static void Main(string[] args)
         {
-            var application = EventsOf<OBSApplicationEvents_Event>();
-            var plugin = EventsOf<OBSPluginEvents_Event>();
-            var basket = EventsOf<BasketModuleEvents_Event>();
+            var application = Host.EventsOf<OBSApplicationEvents_Event>();
+            var plugin = Host.EventsOf<OBSPluginEvents_Event>();
+            var basket = Host.EventsOf<BasketModuleEvents_Event>();
 
             OBSPluginEvents_ActivatedEventHandler activated = key => Console.WriteLine("Activated: " + key);
             OBSPluginEvents_ToggledEventHandler toggled = (key, on) => Console.WriteLine("Toggled: " + key + " " + on);
@@ -78,34 +64,36 @@ namespace Example
                 switch (parts[0])
                 {
                     case "Activated" when parts.Length == 2:
-                        Fire<OBSPluginEvents>(sink => sink.Activated(parts[1]));
+                        Host.Fire<OBSPluginEvents>(sink => sink.Activated(parts[1]));
                         break;
                     case "Toggled" when parts.Length == 3 && bool.TryParse(parts[2], out on):
-                        Fire<OBSPluginEvents>(sink => sink.Toggled(parts[1], on));
+                        Host.Fire<OBSPluginEvents>(sink => sink.Toggled(parts[1], on));
                         break;
                     case "UpdateActionState":
-                        Fire<OBSPluginEvents>(sink => sink.UpdateActionState());
+                        Host.Fire<OBSPluginEvents>(sink => sink.UpdateActionState());
                         break;
                     case "Minimized":
-                        Fire<OBSApplicationEvents>(sink => sink.Minimized());
+                        Host.Fire<OBSApplicationEvents>(sink => sink.Minimized());
                         break;
                     case "Maximized":
-                        Fire<OBSApplicationEvents>(sink => sink.Maximized());
+                        Host.Fire<OBSApplicationEvents>(sink => sink.Maximized());
                         break;
                     case "Normalized":
-                        Fire<OBSApplicationEvents>(sink => sink.Normalized());
+                        Host.Fire<OBSApplicationEvents>(sink => sink.Normalized());
                         break;
                     case "Shown":
-                        Fire<OBSApplicationEvents>(sink => sink.Shown());
+                        Host.Fire<OBSApplicationEvents>(sink => sink.Shown());
                         break;
                     case "Hidden":
-                        Fire<OBSApplicationEvents>(sink => sink.Hidden());
+                        Host.Fire<OBSApplicationEvents>(sink => sink.Hidden());
                         break;
                     case "VetoableAction":
-                        Fire<OBSApplicationEvents>(sink => sink.VetoableAction(new ActionInfo()));
+                        VetoableActionInfo info = new ActionInfo();
+                        Host.Fire<OBSApplicationEvents>(sink => sink.VetoableAction(info));
                         break;
                     case "CurrentViewChanged":
-                        Fire<BasketModuleEvents>(sink => sink.CurrentViewChanged(new View()));
+                        BasketView view = new View();
+                        Host.Fire<BasketModuleEvents>(sink => sink.CurrentViewChanged(view));
                         break;
                     default:
                         Console.WriteLine(argument + ": " + Usage);

@@ -27,6 +27,23 @@ namespace Stubs
             return point;
         }
 
+        /// <summary>
+        /// The events of an _Event interface for this source, as the runtime gives them for a COM
+        /// object: through the provider that the interface's ComEventInterface attribute names,
+        /// created with this source.
+        /// </summary>
+        public TEvents EventsOf<TEvents>()
+        {
+            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvents), typeof(ComEventInterfaceAttribute));
+            return (TEvents)Activator.CreateInstance(attribute.EventProvider, this);
+        }
+
+        /// <summary>Fires an event of the source interface TSource on every sink advised for it.</summary>
+        public void Fire<TSource>(Action<TSource> call)
+        {
+            PointFor(typeof(TSource).GUID).Fire(sink => call((TSource)sink));
+        }
+
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             RequestedInterfaces.Add(riid);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using EAICOM;
 using IxraTra;
 using Stubs;
@@ -19,35 +18,22 @@ namespace IxraTra.Tests
 
         private readonly List<string> received = new List<string>();
 
-        // As the runtime does for a COM object: the provider that the _Event interface's
-        // ComEventInterface attribute names, created with the event source.
-        private TEvents EventsOf<TEvents>()
-        {
-            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvents), typeof(ComEventInterfaceAttribute));
-            return (TEvents)Activator.CreateInstance(attribute.EventProvider, host);
-        }
-
         private HostConnectionPoint Point<TSource>()
         {
             return host.PointFor(typeof(TSource).GUID);
         }
 
-        private void Fire<TSource>(Action<TSource> call)
-        {
-            Point<TSource>().Fire(sink => call((TSource)sink));
-        }
-
         [Fact]
         public void PluginEventsReachTheirHandlers()
         {
-            var events = EventsOf<OBSPluginEvents_Event>();
+            var events = host.EventsOf<OBSPluginEvents_Event>();
             events.Activated += key => received.Add("Activated " + key);
             events.Toggled += (key, on) => received.Add("Toggled " + key + " " + on);
             events.UpdateActionState += () => received.Add("UpdateActionState");
 
-            Fire<OBSPluginEvents>(sink => sink.Activated("Save"));
-            Fire<OBSPluginEvents>(sink => sink.Toggled("Grid", true));
-            Fire<OBSPluginEvents>(sink => sink.UpdateActionState());
+            host.Fire<OBSPluginEvents>(sink => sink.Activated("Save"));
+            host.Fire<OBSPluginEvents>(sink => sink.Toggled("Grid", true));
+            host.Fire<OBSPluginEvents>(sink => sink.UpdateActionState());
 
             Assert.Equal(new[] { "Activated Save", "Toggled Grid True", "UpdateActionState" }, received);
             Assert.Equal(new[] { typeof(OBSPluginEvents).GUID }, host.RequestedInterfaces);
@@ -58,7 +44,7 @@ namespace IxraTra.Tests
         {
             var info = new ActionInfo();
             VetoableActionInfo receivedInfo = null;
-            var events = EventsOf<OBSApplicationEvents_Event>();
+            var events = host.EventsOf<OBSApplicationEvents_Event>();
             events.Minimized += () => received.Add("Minimized");
             events.Maximized += () => received.Add("Maximized");
             events.Normalized += () => received.Add("Normalized");
@@ -66,12 +52,12 @@ namespace IxraTra.Tests
             events.Hidden += () => received.Add("Hidden");
             events.VetoableAction += pInfo => receivedInfo = pInfo;
 
-            Fire<OBSApplicationEvents>(sink => sink.Minimized());
-            Fire<OBSApplicationEvents>(sink => sink.Maximized());
-            Fire<OBSApplicationEvents>(sink => sink.Normalized());
-            Fire<OBSApplicationEvents>(sink => sink.Shown());
-            Fire<OBSApplicationEvents>(sink => sink.Hidden());
-            Fire<OBSApplicationEvents>(sink => sink.VetoableAction(info));
+            host.Fire<OBSApplicationEvents>(sink => sink.Minimized());
+            host.Fire<OBSApplicationEvents>(sink => sink.Maximized());
+            host.Fire<OBSApplicationEvents>(sink => sink.Normalized());
+            host.Fire<OBSApplicationEvents>(sink => sink.Shown());
+            host.Fire<OBSApplicationEvents>(sink => sink.Hidden());
+            host.Fire<OBSApplicationEvents>(sink => sink.VetoableAction(info));
 
             Assert.Equal(new[] { "Minimized", "Maximized", "Normalized", "Shown", "Hidden" }, received);
             Assert.Same(info, receivedInfo);
@@ -83,9 +69,9 @@ namespace IxraTra.Tests
         {
             var view = new View();
             BasketView receivedView = null;
-            EventsOf<BasketModuleEvents_Event>().CurrentViewChanged += pNewView => receivedView = pNewView;
+            host.EventsOf<BasketModuleEvents_Event>().CurrentViewChanged += pNewView => receivedView = pNewView;
 
-            Fire<BasketModuleEvents>(sink => sink.CurrentViewChanged(view));
+            host.Fire<BasketModuleEvents>(sink => sink.CurrentViewChanged(view));
 
             Assert.Same(view, receivedView);
             Assert.Equal(new[] { typeof(BasketModuleEvents).GUID }, host.RequestedInterfaces);
@@ -94,7 +80,7 @@ namespace IxraTra.Tests
         [Fact]
         public void RemovedHandlerIsUnadvisedAndTheOthersStay()
         {
-            var events = EventsOf<OBSPluginEvents_Event>();
+            var events = host.EventsOf<OBSPluginEvents_Event>();
             OBSPluginEvents_ActivatedEventHandler first = key => received.Add("first " + key);
             OBSPluginEvents_ActivatedEventHandler second = key => received.Add("second " + key);
             events.Activated += first;
@@ -104,7 +90,7 @@ namespace IxraTra.Tests
             events.Activated -= first;
             events.Activated -= key => received.Add("never added");
             events.Toggled -= (key, on) => received.Add("never added");
-            Fire<OBSPluginEvents>(sink => sink.Activated("Save"));
+            host.Fire<OBSPluginEvents>(sink => sink.Activated("Save"));
 
             Assert.Equal(new[] { "second Save" }, received);
             Assert.DoesNotContain(firstCookie, Point<OBSPluginEvents>().Sinks.Keys);
@@ -120,12 +106,12 @@ namespace IxraTra.Tests
         [Fact]
         public void DisposeUnadvisesEveryHandler()
         {
-            var events = EventsOf<OBSApplicationEvents_Event>();
+            var events = host.EventsOf<OBSApplicationEvents_Event>();
             events.Shown += () => received.Add("Shown");
             events.Hidden += () => received.Add("Hidden");
 
             ((IDisposable)events).Dispose();
-            Fire<OBSApplicationEvents>(sink => sink.Shown());
+            host.Fire<OBSApplicationEvents>(sink => sink.Shown());
 
             Assert.Empty(Point<OBSApplicationEvents>().Sinks);
             Assert.Empty(received);
@@ -134,10 +120,10 @@ namespace IxraTra.Tests
         [Fact]
         public void EventWithoutHandlerIsDropped()
         {
-            var events = EventsOf<OBSPluginEvents_Event>();
+            var events = host.EventsOf<OBSPluginEvents_Event>();
             events.Activated += key => received.Add("Activated " + key);
 
-            Fire<OBSPluginEvents>(sink => sink.Toggled("Grid", false));
+            host.Fire<OBSPluginEvents>(sink => sink.Toggled("Grid", false));
 
             Assert.Empty(received);
         }
