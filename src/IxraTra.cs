@@ -31,7 +31,7 @@ namespace IxraTra
     }
 
     // Generated from IDL definition of interface "OBSPluginEvents"
-    [ComImport, Guid("93760F76-2977-4049-ACFF-6F525EA894CF"), TypeLibType((short)4096), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("93760F76-2977-4049-ACFF-6F525EA894CF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface OBSPluginEvents
     {
         /// <summary>
@@ -61,7 +61,7 @@ namespace IxraTra
     /// .NET events over the OBSPluginEvents source interface.
     /// </summary>
     [ComEventInterface(typeof(OBSPluginEvents), typeof(OBSPluginEvents_EventProvider))]
-    [ComVisible(false), TypeLibType((short)16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface OBSPluginEvents_Event
     {
         event OBSPluginEvents_ActivatedEventHandler Activated;
@@ -72,7 +72,7 @@ namespace IxraTra
     }
 
     // Generated from IDL definition of interface "TimerCallout"
-    [ComImport, Guid("66F61AA0-29C9-4852-8BAC-C466B9A7FA20"), TypeLibType((short)4160)]
+    [ComImport, Guid("66F61AA0-29C9-4852-8BAC-C466B9A7FA20"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface TimerCallout
     {
         [DispId(257)]
@@ -80,7 +80,7 @@ namespace IxraTra
     }
 
     // Generated from IDL definition of interface "OBSPlugins"
-    [ComImport, Guid("22C81DB3-C484-4775-9ED3-5285B0891EB3"), TypeLibType((short)4160), DefaultMember("Item")]
+    [ComImport, Guid("22C81DB3-C484-4775-9ED3-5285B0891EB3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("Item")]
     public interface OBSPlugins : IEnumerable
     {
         /// <summary>
@@ -107,7 +107,7 @@ namespace IxraTra
     /// Dual interface of the plug-in object; OBSPluginClass declares the same methods with the same
     /// DispIds.
     /// </summary>
-    [ComImport, Guid("89EA39AD-6EEF-4F0A-97D4-4808544AD525"), TypeLibType((short)4160)]
+    [ComImport, Guid("89EA39AD-6EEF-4F0A-97D4-4808544AD525"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface _OBSPlugin
     {
         [DispId(257)]

@@ -13,7 +13,7 @@ namespace IxraTra
     /// object through the DispId values, so those numbers must match the host type library exactly.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("IxraTra.OBSApplicationEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("052789C8-78B2-4228-A51C-0ACC8D13DFA3")]
@@ -607,7 +607,7 @@ namespace IxraTra
     /// </summary>
     [ComImport()]
     [Guid("262C15DE-FEFB-4F8F-A2A9-E78CC9C6E9EA")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface AppCloseDialog
     {
         
@@ -627,7 +627,7 @@ namespace IxraTra
     /// </summary>
     [ComImport()]
     [Guid("6D418B3C-6278-4738-B6BB-2B4202378C4A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface AppCloseHook
     {
         
