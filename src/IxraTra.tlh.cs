@@ -24,7 +24,7 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.OBSApplication.Initialize.
         /// </summary>
-        /// <param name="pArgs">@in @[In][MarshalAs(UnmanagedType.BStr)] string pArgs</param>
+        /// <param name="pArgs">The arguments to initialize with.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(257)]
         public virtual extern void Initialize([In] [MarshalAs(UnmanagedType.BStr)] string pArgs);
@@ -46,7 +46,7 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.OBSApplication.SetActiveModule.
         /// </summary>
-        /// <param name="pModule">@in @[In][MarshalAs(UnmanagedType.IDispatch)] object pModule</param>
+        /// <param name="pModule">The module to make active.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(260)]
         public virtual extern void SetActiveModule([In] [MarshalAs(UnmanagedType.IDispatch)] object pModule);
@@ -216,14 +216,14 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.OBSPluginEvents.Activated.
         /// </summary>
-        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.BStr)] string a</param>
-        public void Activated(string a)
+        /// <param name="pActionKey">Key of the activated action.</param>
+        public void Activated(string pActionKey)
         {
             // The null check keeps a callback with no subscriber from throwing a
             // NullReferenceException back across the COM boundary into the host.
             if ((this.m_ActivatedDelegate != null))
             {
-                this.m_ActivatedDelegate(a);
+                this.m_ActivatedDelegate(pActionKey);
             }
 
         }
@@ -231,13 +231,13 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.OBSPluginEvents.Toggled.
         /// </summary>
-        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.BStr)] string a</param>
-        /// <param name="b">@in @[In][MarshalAs(UnmanagedType.VariantBool)] bool b</param>
-        public void Toggled(string a, bool b)
+        /// <param name="pActionKey">Key of the toggled action.</param>
+        /// <param name="pOn">Whether the action is now on.</param>
+        public void Toggled(string pActionKey, bool pOn)
         {
             if ((this.m_ToggledDelegate != null))
             {
-                this.m_ToggledDelegate(a, b);
+                this.m_ToggledDelegate(pActionKey, pOn);
             }
 
         }
@@ -330,14 +330,14 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.BasketModuleEvents.CurrentViewChanged.
         /// </summary>
-        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.Interface)] EAICOM.BasketView a</param>
-        public void CurrentViewChanged(EAICOM.BasketView a)
+        /// <param name="pNewView">The basket view now current.</param>
+        public void CurrentViewChanged(EAICOM.BasketView pNewView)
         {
             // The view argument is passed through unchanged, so the subscriber receives the same
             // COM reference the host supplied, including null if the host sends none.
             if ((this.m_CurrentViewChangedDelegate != null))
             {
-                this.m_CurrentViewChangedDelegate(a);
+                this.m_CurrentViewChangedDelegate(pNewView);
             }
 
         }
@@ -489,14 +489,14 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.OBSApplicationEvents.VetoableAction.
         /// </summary>
-        /// <param name="a">@in @[In][MarshalAs(UnmanagedType.Interface)] EAICOM.VetoableActionInfo a</param>
-        public void VetoableAction(EAICOM.VetoableActionInfo a)
+        /// <param name="pInfo">The action that may be vetoed.</param>
+        public void VetoableAction(EAICOM.VetoableActionInfo pInfo)
         {
             // The action info object is handed to the subscriber as is; any veto decision is made
             // through that object, since this method returns nothing to the host.
             if ((this.m_VetoableActionDelegate != null))
             {
-                this.m_VetoableActionDelegate(a);
+                this.m_VetoableActionDelegate(pInfo);
             }
 
         }
@@ -614,7 +614,7 @@ namespace IxraTra
         /// <summary>
         /// Wrapper method for IxraTra.AppCloseDialog.ShowCloseDialog.
         /// </summary>
-        /// <param name="pQuitFlags">@in @[In]int pQuitFlags</param>
+        /// <param name="pQuitFlags">The QuitFlags of the quit, as an int.</param>
         /// <returns>A bool</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(257)]
