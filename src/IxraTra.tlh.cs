@@ -121,13 +121,12 @@ namespace IxraTra
         {
             lock (this.m_aEventSinkHelpers)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     Guid sourceInterface = this.m_SourceInterface;
                     this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterface, out this.m_ConnectionPoint);
                 }
-                int cookie;
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 this.SetCookie(sinkHelper, cookie);
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -142,13 +141,13 @@ namespace IxraTra
             lock (this.m_aEventSinkHelpers)
             {
                 int index = this.m_aEventSinkHelpers.FindIndex(sinkHelper => handler != null && handler.Equals(eventField(sinkHelper)));
-                if ((index < 0))
+                if (index < 0)
                 {
                     return;
                 }
                 this.m_ConnectionPoint.Unadvise(this.GetCookie(this.m_aEventSinkHelpers[index]));
                 this.m_aEventSinkHelpers.RemoveAt(index);
-                if ((this.m_aEventSinkHelpers.Count == 0))
+                if (this.m_aEventSinkHelpers.Count == 0)
                 {
                     this.ReleaseConnectionPoint();
                 }
@@ -164,7 +163,7 @@ namespace IxraTra
                     this.m_ConnectionPoint.Unadvise(this.GetCookie(sinkHelper));
                 }
                 this.m_aEventSinkHelpers.Clear();
-                if ((this.m_ConnectionPoint != null))
+                if (this.m_ConnectionPoint != null)
                 {
                     this.ReleaseConnectionPoint();
                 }
@@ -221,7 +220,7 @@ namespace IxraTra
         {
             // The null check keeps a callback with no subscriber from throwing a
             // NullReferenceException back across the COM boundary into the host.
-            if ((this.m_ActivatedDelegate != null))
+            if (this.m_ActivatedDelegate != null)
             {
                 this.m_ActivatedDelegate(pActionKey);
             }
@@ -235,7 +234,7 @@ namespace IxraTra
         /// <param name="pOn">Whether the action is now on.</param>
         public void Toggled(string pActionKey, bool pOn)
         {
-            if ((this.m_ToggledDelegate != null))
+            if (this.m_ToggledDelegate != null)
             {
                 this.m_ToggledDelegate(pActionKey, pOn);
             }
@@ -247,7 +246,7 @@ namespace IxraTra
         /// </summary>
         public void UpdateActionState()
         {
-            if ((this.m_UpdateActionStateDelegate != null))
+            if (this.m_UpdateActionStateDelegate != null)
             {
                 this.m_UpdateActionStateDelegate();
             }
@@ -335,7 +334,7 @@ namespace IxraTra
         {
             // The view argument is passed through unchanged, so the subscriber receives the same
             // COM reference the host supplied, including null if the host sends none.
-            if ((this.m_CurrentViewChangedDelegate != null))
+            if (this.m_CurrentViewChangedDelegate != null)
             {
                 this.m_CurrentViewChangedDelegate(pNewView);
             }
@@ -431,7 +430,7 @@ namespace IxraTra
         /// </summary>
         public void Minimized()
         {
-            if ((this.m_MinimizedDelegate != null))
+            if (this.m_MinimizedDelegate != null)
             {
                 this.m_MinimizedDelegate();
             }
@@ -443,7 +442,7 @@ namespace IxraTra
         /// </summary>
         public void Maximized()
         {
-            if ((this.m_MaximizedDelegate != null))
+            if (this.m_MaximizedDelegate != null)
             {
                 this.m_MaximizedDelegate();
             }
@@ -455,7 +454,7 @@ namespace IxraTra
         /// </summary>
         public void Normalized()
         {
-            if ((this.m_NormalizedDelegate != null))
+            if (this.m_NormalizedDelegate != null)
             {
                 this.m_NormalizedDelegate();
             }
@@ -467,7 +466,7 @@ namespace IxraTra
         /// </summary>
         public void Shown()
         {
-            if ((this.m_ShownDelegate != null))
+            if (this.m_ShownDelegate != null)
             {
                 this.m_ShownDelegate();
             }
@@ -479,7 +478,7 @@ namespace IxraTra
         /// </summary>
         public void Hidden()
         {
-            if ((this.m_HiddenDelegate != null))
+            if (this.m_HiddenDelegate != null)
             {
                 this.m_HiddenDelegate();
             }
@@ -494,7 +493,7 @@ namespace IxraTra
         {
             // The action info object is handed to the subscriber as is; any veto decision is made
             // through that object, since this method returns nothing to the host.
-            if ((this.m_VetoableActionDelegate != null))
+            if (this.m_VetoableActionDelegate != null)
             {
                 this.m_VetoableActionDelegate(pInfo);
             }
