@@ -100,7 +100,7 @@ namespace IxraTra
         /// </summary>
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        OBSPlugin Item([MarshalAs(UnmanagedType.Struct), In] Object pIdx);
+        OBSPlugin Item([MarshalAs(UnmanagedType.Struct), In] object pIdx);
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace IxraTra
 {
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
@@ -12,12 +13,12 @@ namespace IxraTra
     /// Coclass wrapper for the host application object; its methods are dispatched to the COM
     /// object through the DispId values, so those numbers must match the host type library exactly.
     /// </summary>
-    [ComImport()]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("IxraTra.OBSApplicationEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("052789C8-78B2-4228-A51C-0ACC8D13DFA3")]
-    [System.Reflection.DefaultMemberAttribute("Name")]
+    [DefaultMember("Name")]
     public class ApplicationClass : OBSApplication, Application, OBSApplicationEvents_Event
     {
         
@@ -604,7 +605,7 @@ namespace IxraTra
     /// Contract for the dialog shown when the application closes; the quit flags are passed as a
     /// plain int, and the bool result is the dialog's answer to the host.
     /// </summary>
-    [ComImport()]
+    [ComImport]
     [Guid("262C15DE-FEFB-4F8F-A2A9-E78CC9C6E9EA")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface AppCloseDialog
@@ -624,7 +625,7 @@ namespace IxraTra
     /// Contract for a hook the host invokes while closing; it takes no arguments and returns
     /// nothing, so it cannot report failure except by a COM error.
     /// </summary>
-    [ComImport()]
+    [ComImport]
     [Guid("6D418B3C-6278-4738-B6BB-2B4202378C4A")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface AppCloseHook
