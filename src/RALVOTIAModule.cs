@@ -56,7 +56,7 @@ namespace IxraTra
 		/// BasketModule2 to 4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x101)]
-		void ExportBasket([In] ExportType pType, [In, MarshalAs(UnmanagedType.Interface)] BasketView pView, [In, MarshalAs(UnmanagedType.IUnknown)] object pParams);
+		new void ExportBasket([In] ExportType pType, [In, MarshalAs(UnmanagedType.Interface)] BasketView pView, [In, MarshalAs(UnmanagedType.IUnknown)] object pParams);
 		
 		/// <summary>
 		/// Marshalled as the plain integer value of BasketTabPage.
